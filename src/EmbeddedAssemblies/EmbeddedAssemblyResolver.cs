@@ -22,6 +22,7 @@ namespace EmbeddedAssemblies {
             domain.AssemblyResolve += new ResolveEventHandler(OnAssemblyResolve);
         }
 
+        [System.Runtime.CompilerServices.ModuleInitializer]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void Install() {
             // Guarded so at most one handler is added; later calls do nothing.

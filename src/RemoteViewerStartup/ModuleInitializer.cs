@@ -13,6 +13,7 @@ namespace RemoteViewerStartup
         /// NoInlining makes each call a separate method call instead of folding the empty body into
         /// its caller.
         /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void Initialize()
         {
