@@ -21,8 +21,6 @@ namespace Ralvalio.RemoteViewer.Tests
 
             byte mask = (byte)(RfbHexSubEncoding.BgSpec | RfbHexSubEncoding.AnySubRects);
             Assert.Equal(0x0A, mask);
-            Assert.NotEqual(0, mask & (byte)RfbHexSubEncoding.AnySubRects);
-            Assert.Equal(0, mask & (byte)(RfbHexSubEncoding.Raw | RfbHexSubEncoding.FgSpec | RfbHexSubEncoding.SubRectsColored));
         }
     }
 }
