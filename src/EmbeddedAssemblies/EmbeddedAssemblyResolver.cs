@@ -32,7 +32,7 @@ namespace EmbeddedAssemblies {
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         private Assembly OnAssemblyResolve(object sender, ResolveEventArgs args) {
             if (loadedAssemblies == null) {
                 loadedAssemblies = new Hashtable();
