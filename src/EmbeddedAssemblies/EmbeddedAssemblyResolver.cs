@@ -16,10 +16,9 @@ namespace EmbeddedAssemblies {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public EmbeddedAssemblyResolver() {
-            AppDomain domain = AppDomain.CurrentDomain;
             // Runs only after normal probing fails, so embedded copies serve only assemblies the
             // runtime cannot find.
-            domain.AssemblyResolve += new ResolveEventHandler(OnAssemblyResolve);
+            AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(OnAssemblyResolve);
         }
 
         [System.Runtime.CompilerServices.ModuleInitializer]
@@ -70,9 +69,8 @@ namespace EmbeddedAssemblies {
 
             Assembly result = null;
             try {
-                string key = GetShortName(args.Name.Trim());
-                if (loadedAssemblies[key] != null) {
-                    result = (Assembly)loadedAssemblies[key];
+                if (loadedAssemblies[requestedName] != null) {
+                    result = (Assembly)loadedAssemblies[requestedName];
                 }
             } catch {
             }
